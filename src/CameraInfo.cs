@@ -33,8 +33,7 @@ public class CameraInfo : MonoBehaviour
         {
             float cameraAspect = (float)camera.pixelWidth / (float)camera.pixelHeight;
 
-            // The height always comes from Camera.main, even when another camera is assigned.
-            float cameraHeight = Camera.main.orthographicSize * 2;
+            float cameraHeight = camera.orthographicSize * 2;
             Vector3 bounds = new Vector3(cameraAspect * cameraHeight, cameraHeight, 0);
 
             Bounds res = new Bounds(camera.transform.position, bounds);

@@ -56,9 +56,7 @@ public class HsvSliderPicker : MonoBehaviour, IDragHandler, IPointerDownHandler
             if (pos.y < 0)
                 pos.y = 0;
 
-            // The sign is flipped before passing, so the vertical value goes to the picker as
-            // 0..-1.
-            picker.MovePointer(-pos.y, true);
+            picker.MovePointer(pos.y, true);
         }
     }
 

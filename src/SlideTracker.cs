@@ -109,8 +109,8 @@ public class SlideTracker : MonoBehaviour
         }
         else
         {
-            // A positive yD means the pointer moved down the screen, yet it is reported as Top.
-            return yD > 0 ? Dir4.Top : Dir4.Bottm;
+            // A positive yD means the pointer moved down the screen.
+            return yD > 0 ? Dir4.Bottm : Dir4.Top;
         }
     }
 

@@ -96,8 +96,7 @@ public class Sounder : MonoBehaviour
         var clip = StaticData.Audio[name];
         foreach (var a in sources)
         {
-            // Checks only the assigned clip, so a finished source still counts.
-            if (a.clip == clip)
+            if (a.clip == clip && a.isPlaying)
                 return true;
         }
         return false;

@@ -1,0 +1,9 @@
+/// <summary>
+/// A minigame offered from the menu.
+/// </summary>
+public class MiniGameInfo
+{
+    public int ID;
+    public string Icon;
+    public string Name;
+}
