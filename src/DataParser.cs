@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using UnityEngine;
 
@@ -79,15 +80,15 @@ public class DataParser
     {
         string res = string.Empty;
 
-        // Numbers use the current culture, and a decimal comma would clash with the ',' separator
-        // when read back.
-        res += color.r;
+        // Numbers use the invariant culture, so a decimal comma never clashes with the ','
+        // separator.
+        res += color.r.ToString(CultureInfo.InvariantCulture);
         res += ',';
-        res += color.g;
+        res += color.g.ToString(CultureInfo.InvariantCulture);
         res += ',';
-        res += color.b;
+        res += color.b.ToString(CultureInfo.InvariantCulture);
         res += ',';
-        res += color.a;
+        res += color.a.ToString(CultureInfo.InvariantCulture);
 
         return res;
     }
@@ -96,6 +97,6 @@ public class DataParser
     {
         var s = colorString.Split(',');
         // Needs exactly four parts; fewer throws.
-        return new Color(System.Convert.ToSingle(s[0]), System.Convert.ToSingle(s[1]), System.Convert.ToSingle(s[2]), System.Convert.ToSingle(s[3]));
+        return new Color(System.Convert.ToSingle(s[0], CultureInfo.InvariantCulture), System.Convert.ToSingle(s[1], CultureInfo.InvariantCulture), System.Convert.ToSingle(s[2], CultureInfo.InvariantCulture), System.Convert.ToSingle(s[3], CultureInfo.InvariantCulture));
     }
 }

@@ -50,7 +50,8 @@ public class HsvSliderPicker : MonoBehaviour, IDragHandler, IPointerDownHandler
 
             RectTransformUtility.ScreenPointToLocalPointInRectangle(GetComponent<RectTransform>(), eventData.position, Camera.main, out pos);
 
-            pos.y = pos.y / picker.hsvSlider.rectTransform.rect.height;
+            // The slider runs down from its pivot, so the local y is negated before clamping.
+            pos.y = -pos.y / picker.hsvSlider.rectTransform.rect.height;
             if (pos.y > 1)
                 pos.y = 1;
             if (pos.y < 0)

@@ -16,6 +16,8 @@ public class Sounder : MonoBehaviour
     void Awake()
     {
         me = this;
+        // The sources are ready before any other script's Start can play a sound.
+        Refresh();
     }
 
     void OnDestroy()

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Text;
 using UnityEngine;
 using UnityEngine.UI;
@@ -158,10 +159,9 @@ public static class StaticData {
         // The whole array is written, including any extra slot, so a fresh array's extra slot is
         // kept across saves.
         PlayerPrefs.SetString("Upgrades", DataParser.WriteIntMass(Upgrades));
-        // DateTime.ToString() uses the current culture's general format, which keeps whole seconds
-        // only. A time saved at 12:00:05.700 reloads as 12:00:05. Load parses the text under the
-        // culture active at that moment.
-        PlayerPrefs.SetString("BonusTime", LastBonusTime.ToString());
+        // The invariant culture's general format keeps whole seconds only. A time saved at
+        // 12:00:05.700 reloads as 12:00:05, whatever the device's language at either moment.
+        PlayerPrefs.SetString("BonusTime", LastBonusTime.ToString(CultureInfo.InvariantCulture));
     }
 
     /// <summary>
@@ -258,10 +258,14 @@ public static class StaticData {
         }
 
         if(PlayerPrefs.HasKey("BonusTime")){
-            // DateTime.Parse throws FormatException on text it cannot read, and nothing here
-            // catches it. In that case Init stops before setting loaded, and the next Init call
-            // runs every step again.
-            LastBonusTime=DateTime.Parse(PlayerPrefs.GetString("BonusTime"));
+            // A text saved in the device's own culture, before the invariant one was used, is read
+            // in the current culture. Text that neither reads counts as no saved time, so a bad key
+            // can't stop every later Init.
+            string bonusTime = PlayerPrefs.GetString("BonusTime");
+            if(!DateTime.TryParse(bonusTime, CultureInfo.InvariantCulture, DateTimeStyles.None, out LastBonusTime)
+                && !DateTime.TryParse(bonusTime, out LastBonusTime)){
+                LastBonusTime=DateTime.Now;
+            }
         } else {
             // With no saved time, the last bonus is taken to be the moment of this first Load.
             LastBonusTime=DateTime.Now;

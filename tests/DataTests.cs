@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using UnityEngine;
 using Xunit;
@@ -41,7 +42,10 @@ public class DataTests : GameTest
         StaticData.PersCurrentElements = new List<PersElement> { Element(1), Element(33) };
         StaticData.Upgrades[7] = 1;
         StaticData.LastBonusTime = new DateTime(2026, 5, 4, 12, 0, 5, 700);
+        // Saved under one language and loaded under another.
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE");
         StaticData.Save();
+        CultureInfo.CurrentCulture = new CultureInfo("en-US");
 
         StaticData.Money = 0;
         Element(1).Color = Color.white;
@@ -56,6 +60,15 @@ public class DataTests : GameTest
         Assert.Equal(481, StaticData.Upgrades.Length);
         Assert.Equal(1, StaticData.Upgrades[7]);
         Assert.Equal(new DateTime(2026, 5, 4, 12, 0, 5), StaticData.LastBonusTime);
+
+        // A time saved in the device's own culture by an earlier version, then one no culture reads.
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+        PlayerPrefs.SetString("BonusTime", "13.05.2026 12:00:05");
+        StaticData.Load();
+        Assert.Equal(new DateTime(2026, 5, 13, 12, 0, 5), StaticData.LastBonusTime);
+        PlayerPrefs.SetString("BonusTime", "never");
+        StaticData.Load();
+        Assert.InRange(StaticData.LastBonusTime, DateTime.Now.AddSeconds(-5), DateTime.Now);
     }
 
     [Fact]
@@ -118,6 +131,8 @@ public class DataTests : GameTest
         Element(36).Color = color;
 
         Assert.Equal(new[] { 3, 0, 12 }, DataParser.ReadIntMass(DataParser.WriteIntMass(new[] { 3, 0, 12 })));
+        Assert.Equal(color, DataParser.ReadColor(DataParser.WriteColor(color)));
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE");
         Assert.Equal(color, DataParser.ReadColor(DataParser.WriteColor(color)));
         string saved = DataParser.WritePersElements(new List<PersElement> { Element(36), Element(0) });
         Element(36).Color = Color.white;

@@ -1,3 +1,4 @@
+using System.Globalization;
 using UnityEngine;
 using Xunit;
 
@@ -15,6 +16,7 @@ public abstract class GameTest
 
     protected GameTest()
     {
+        CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
         PlayerLoop.Clear();
         PlayerPrefs.DeleteAll();
         StaticData.loaded = false;

@@ -158,8 +158,9 @@ public class InputTests : GameTest
         slider.sm = HsvSliderPicker.SliderModes.Horizontal;
         Assert.Equal(0.25, Hue(50, 0, false));
         Assert.Equal(1, Hue(300, 0, true));
+        // The vertical slider runs down from its pivot.
         slider.sm = HsvSliderPicker.SliderModes.Vertical;
-        Assert.Equal(0.75, Hue(0, 75, false));
-        Assert.Equal(0, Hue(0, -40, true));
+        Assert.Equal(0.75, Hue(0, -75, false));
+        Assert.Equal(0, Hue(0, 40, true));
     }
 }

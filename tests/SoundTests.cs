@@ -38,6 +38,11 @@ public class SoundTests : GameTest
 
         Run(1.1f);
         Assert.False(sounder.IsPlaying("Good"));
+
+        // Played before the new Sounder's first frame.
+        Sounder early = new GameObject("Early").AddComponent<Sounder>();
+        Sounder.Play("Coin");
+        Assert.True(early.IsPlaying("Coin"));
     }
 
     [Fact]
