@@ -16,20 +16,14 @@ public class Sounder : MonoBehaviour
     void Awake()
     {
         me = this;
-        // The sources are ready before any other script's Start can play a sound.
+        // The sources are made here, not in Start, so they are ready before any other script's
+        // Start can play a sound.
         Refresh();
     }
 
     void OnDestroy()
     {
         me = null;
-    }
-
-    void Start()
-    {
-
-        Refresh();
-
     }
 
     [ContextMenu("Refresh")]
