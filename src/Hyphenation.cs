@@ -1,5 +1,4 @@
 using System;
-using System.Xml.Schema;
 using System.Collections.Generic;
 using System.Text;
 
@@ -48,7 +47,7 @@ public class Hyphenation
                 }
 
                 // Remove leading whitespace from the word so the new line starts flush to the left.
-                word = word.TrimStart(new char[0]);
+                word = word.TrimStart();
             }
             strBuilder.Append(word);
             curLineLength += word.Length;
