@@ -31,14 +31,12 @@ public class CameraInfo : MonoBehaviour
 
         findCamerBounds = delegate()
         {
-            float cameraAspect = (float)camera.pixelWidth / (float)camera.pixelHeight;
+            float cameraAspect = (float)camera.pixelWidth / camera.pixelHeight;
 
             float cameraHeight = camera.orthographicSize * 2;
             Vector3 bounds = new Vector3(cameraAspect * cameraHeight, cameraHeight, 0);
 
-            Bounds res = new Bounds(camera.transform.position, bounds);
-
-            return res;
+            return new Bounds(camera.transform.position, bounds);
         };
 
     }
