@@ -124,9 +124,8 @@ public class Pers : MonoBehaviour
     }
 
     /// <summary>
-    /// Recolours the worn element of that type. Body is never in the worn list in the shown code,
-    /// so it falls through to the branch that tints body, head, horn and wing together and stores
-    /// the colour for later.
+    /// Recolours the worn element of that type. Body is never in the worn list, so it falls through
+    /// to the branch that tints body, head, horn and wing together and stores the colour for later.
     /// </summary>
     public void SetColor(ElementType elementType, Color color)
     {
